@@ -42,7 +42,21 @@ namespace ControleCampeonato.DAO
 
         public Clube Selecionar(int id)
         {
-            throw new NotImplementedException();
+            using (SqlConnection connection = new SqlConnection(conexao))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("select id, nome from clube where id = @id", connection);
+                command.Parameters.AddWithValue("@id", id);
+                SqlDataReader leitor = command.ExecuteReader();
+                // When no row matches, an empty club is returned rather than null, with Id left at 0.
+                Clube clube = new Clube();
+                while (leitor.Read())
+                {
+                    clube.Id = leitor.GetInt32(0);
+                    clube.Nome = leitor.GetString(1);
+                }
+                return clube;
+            }
         }
 
         public int Incluir(Clube entidade)
@@ -75,12 +89,25 @@ namespace ControleCampeonato.DAO
 
         public void Excluir(int id)
         {
-            throw new NotImplementedException();
+            using (SqlConnection connection = new SqlConnection(conexao))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("delete from clube where id = @id", connection);
+                command.Parameters.AddWithValue("@id", id);
+                command.ExecuteNonQuery();
+            }
         }
 
         public void Alterar(Clube entidade)
         {
-            throw new NotImplementedException();
+            using (SqlConnection connection = new SqlConnection(conexao))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("update clube set nome = @nome where id = @id", connection);
+                command.Parameters.AddWithValue("@nome", entidade.Nome);
+                command.Parameters.AddWithValue("@id", entidade.Id);
+                command.ExecuteNonQuery();
+            }
         }
     }
 }

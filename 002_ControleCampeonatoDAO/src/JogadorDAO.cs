@@ -109,10 +109,26 @@ namespace ControleCampeonato.DAO
         
         public void Excluir(int id)
         {
+            using (SqlConnection connection = new SqlConnection(conexao))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("delete from jogador where id = @id", connection);
+                command.Parameters.AddWithValue("@id", id);
+                command.ExecuteNonQuery();
+            }
         }
 
         public void Alterar(Jogador entidade)
         {
+            using (SqlConnection connection = new SqlConnection(conexao))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand("update jogador set nome = @nome, datanascimento = @datanascimento where id = @id", connection);
+                command.Parameters.AddWithValue("@nome", entidade.Nome);
+                command.Parameters.Add("@datanascimento", SqlDbType.Date).Value = (object)entidade.DataNascimento ?? DBNull.Value;
+                command.Parameters.AddWithValue("@id", entidade.Id);
+                command.ExecuteNonQuery();
+            }
         }
     }
 }

@@ -1017,5 +1017,285 @@ namespace ControleCampeonato.Entidades {
 			entity.Equipe = null;
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Jogador")]
+	public partial class Jogador : INotifyPropertyChanging, INotifyPropertyChanged {
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _Id;
+		
+		private string _Nome;
+		
+		private System.Nullable<System.DateTime> _DataNascimento;
+		
+		private EntitySet<AtividadesdaPartida> _AtividadesdaPartidas;
+		
+		private PropertyChangingEventHandler propertyChanging;
+		
+		private PropertyChangedEventHandler propertyChanged;
+		
+		#region Definições de Métodos de Extensibilidade
+    partial void OnCreated();
+    partial void OnIdChanging(int value);
+    partial void OnIdChanged();
+    partial void OnNomeChanging(string value);
+    partial void OnNomeChanged();
+    partial void OnDataNascimentoChanging(System.Nullable<System.DateTime> value);
+    partial void OnDataNascimentoChanged();
+    #endregion
+
+		public Jogador() {
+			this._AtividadesdaPartidas = new EntitySet<AtividadesdaPartida>(new Action<AtividadesdaPartida>(this.attach_AtividadesdaPartidas), new Action<AtividadesdaPartida>(this.detach_AtividadesdaPartidas));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int Id {
+			get {
+				return this._Id;
+			}
+			set {
+				if ((this._Id != value)) {
+					this.OnIdChanging(value);
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+					this.OnIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nome", DbType="VarChar(100)")]
+		public string Nome {
+			get {
+				return this._Nome;
+			}
+			set {
+				if ((this._Nome != value)) {
+					this.OnNomeChanging(value);
+					this.SendPropertyChanging();
+					this._Nome = value;
+					this.SendPropertyChanged("Nome");
+					this.OnNomeChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DataNascimento", DbType="Date")]
+		public System.Nullable<System.DateTime> DataNascimento {
+			get {
+				return this._DataNascimento;
+			}
+			set {
+				if ((this._DataNascimento != value)) {
+					this.OnDataNascimentoChanging(value);
+					this.SendPropertyChanging();
+					this._DataNascimento = value;
+					this.SendPropertyChanged("DataNascimento");
+					this.OnDataNascimentoChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Jogador_AtividadesdaPartida", Storage="_AtividadesdaPartidas", ThisKey="Id", OtherKey="JogadorId")]
+		public EntitySet<AtividadesdaPartida> AtividadesdaPartidas {
+			get {
+				return this._AtividadesdaPartidas;
+			}
+			set {
+				this._AtividadesdaPartidas.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add {
+				this.propertyChanging = (PropertyChangingEventHandler)System.Delegate.Combine(this.propertyChanging, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove {
+				this.propertyChanging = (PropertyChangingEventHandler)System.Delegate.Remove(this.propertyChanging, value);
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add {
+				this.propertyChanged = (PropertyChangedEventHandler)System.Delegate.Combine(this.propertyChanged, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove {
+				this.propertyChanged = (PropertyChangedEventHandler)System.Delegate.Remove(this.propertyChanged, value);
+			}
+		}
+		
+		protected virtual void SendPropertyChanging() {
+			if ((this.propertyChanging != null)) {
+				this.propertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName) {
+			if ((this.propertyChanged != null)) {
+				this.propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_AtividadesdaPartidas(AtividadesdaPartida entity) {
+			this.SendPropertyChanging();
+			entity.Jogador = this;
+		}
+		
+		private void detach_AtividadesdaPartidas(AtividadesdaPartida entity) {
+			this.SendPropertyChanging();
+			entity.Jogador = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.JogadoresEquipe")]
+	public partial class JogadoresEquipe : INotifyPropertyChanging, INotifyPropertyChanged {
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _EquipeId;
+		
+		private int _JogadorId;
+		
+		private EntityRef<Equipe> _Equipe;
+		
+		private PropertyChangingEventHandler propertyChanging;
+		
+		private PropertyChangedEventHandler propertyChanged;
+		
+		#region Definições de Métodos de Extensibilidade
+    partial void OnCreated();
+    partial void OnEquipeIdChanging(int value);
+    partial void OnEquipeIdChanged();
+    partial void OnJogadorIdChanging(int value);
+    partial void OnJogadorIdChanged();
+    #endregion
+
+		public JogadoresEquipe() {
+			this._Equipe = default(EntityRef<Equipe>);
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EquipeId", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int EquipeId {
+			get {
+				return this._EquipeId;
+			}
+			set {
+				if ((this._EquipeId != value)) {
+					if (this._Equipe.HasLoadedOrAssignedValue) {
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnEquipeIdChanging(value);
+					this.SendPropertyChanging();
+					this._EquipeId = value;
+					this.SendPropertyChanged("EquipeId");
+					this.OnEquipeIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_JogadorId", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int JogadorId {
+			get {
+				return this._JogadorId;
+			}
+			set {
+				if ((this._JogadorId != value)) {
+					this.OnJogadorIdChanging(value);
+					this.SendPropertyChanging();
+					this._JogadorId = value;
+					this.SendPropertyChanged("JogadorId");
+					this.OnJogadorIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Equipe_JogadoresEquipe", Storage="_Equipe", ThisKey="EquipeId", OtherKey="Id", IsForeignKey=true)]
+		public Equipe Equipe {
+			get {
+				return this._Equipe.Entity;
+			}
+			set {
+				Equipe previousValue = this._Equipe.Entity;
+				if (((previousValue != value) 
+							|| (this._Equipe.HasLoadedOrAssignedValue == false))) {
+					this.SendPropertyChanging();
+					if ((previousValue != null)) {
+						this._Equipe.Entity = null;
+						previousValue.JogadoresEquipes.Remove(this);
+					}
+					this._Equipe.Entity = value;
+					if ((value != null)) {
+						value.JogadoresEquipes.Add(this);
+						this._EquipeId = value.Id;
+					}
+					else {
+						this._EquipeId = default(int);
+					}
+					this.SendPropertyChanged("Equipe");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add {
+				this.propertyChanging = (PropertyChangingEventHandler)System.Delegate.Combine(this.propertyChanging, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove {
+				this.propertyChanging = (PropertyChangingEventHandler)System.Delegate.Remove(this.propertyChanging, value);
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add {
+				this.propertyChanged = (PropertyChangedEventHandler)System.Delegate.Combine(this.propertyChanged, value);
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove {
+				this.propertyChanged = (PropertyChangedEventHandler)System.Delegate.Remove(this.propertyChanged, value);
+			}
+		}
+		
+		protected virtual void SendPropertyChanging() {
+			if ((this.propertyChanging != null)) {
+				this.propertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName) {
+			if ((this.propertyChanged != null)) {
+				this.propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	public partial class InserirClubeResult {
+		
+		private System.Nullable<int> _Id;
+		
+		public InserirClubeResult() {
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="Int")]
+		public System.Nullable<int> Id {
+			get {
+				return this._Id;
+			}
+			set {
+				if ((this._Id != value)) {
+					this._Id = value;
+				}
+			}
+		}
+	}
 }
 #pragma warning restore 1591

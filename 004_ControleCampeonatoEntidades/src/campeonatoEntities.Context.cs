@@ -1,7 +1,7 @@
 namespace ControleCampeonato.Entidades
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Entity Framework context for the championship model; every set and AddTo method uses the
