@@ -33,7 +33,7 @@ static class Program
             if (proc.Success)
                 Procedimentos[proc.Groups[1].Value] = proc.Groups[2].Value;
             else
-                foreach (string instrucao in Dividir(Traduzir(lote)))
+                foreach (string instrucao in Dividir(lote).Select(Traduzir))
                     new SqliteCommand(instrucao, mestre).ExecuteNonQuery();
         }
         var ouvinte = new TcpListener(IPAddress.Loopback, 1433);
@@ -46,7 +46,8 @@ static class Program
         }
     }
 
-    // T-SQL as LINQ to SQL, Entity Framework and the script write it, made into SQLite's dialect.
+    // One T-SQL statement as LINQ to SQL, Entity Framework and the script write it, made into
+    // SQLite's dialect.
     static string Traduzir(string sql)
     {
         sql = Regex.Replace(sql, @"(\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase);
@@ -57,7 +58,7 @@ static class Program
         sql = Regex.Replace(sql, @"\bint\s+IDENTITY\s*\(\s*1\s*,\s*1\s*\)\s+NOT\s+NULL(\s+PRIMARY\s+KEY)?", "INTEGER PRIMARY KEY", RegexOptions.IgnoreCase);
         if (sql.Contains("INTEGER PRIMARY KEY"))
             sql = Regex.Replace(sql, @",\s*PRIMARY\s+KEY\s*\(", ", UNIQUE (", RegexOptions.IgnoreCase);
-        // TOP (n) of the outer statement becomes LIMIT n at its end.
+        // TOP (n) becomes LIMIT n at the statement's end.
         Match top = Regex.Match(sql, @"^(\s*SELECT\s+)TOP\s*\(\s*(\d+)\s*\)", RegexOptions.IgnoreCase);
         if (top.Success)
             sql = top.Groups[1].Value + sql.Substring(top.Length) + " LIMIT " + top.Groups[2].Value;
@@ -239,7 +240,7 @@ static class Program
         byte done = rpc ? (byte)0xFF : (byte)0xFD;
         try
         {
-            foreach (string instrucao in Dividir(Traduzir(sql)))
+            foreach (string instrucao in Dividir(sql).Select(Traduzir))
             {
                 using var comando = new SqliteCommand(instrucao, banco);
                 foreach ((string nome, object valor) in parametros)
