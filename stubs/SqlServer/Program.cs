@@ -193,15 +193,9 @@ static class Program
                 int n = r.ReadByte();
                 return n == 0 ? null : n == 1 ? r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : r.ReadInt64();
             }
-            case 0x28: // DATEN
+            case 0x28: case 0x2A: // DATEN, DATETIME2N: time of day in 10^-scale s, then 3 bytes of days
             {
-                if (r.ReadByte() == 0) return null;
-                byte[] d = r.ReadBytes(3);
-                return new DateTime(1, 1, 1).AddDays(d[0] | d[1] << 8 | d[2] << 16);
-            }
-            case 0x2A: // DATETIME2N
-            {
-                int escala = r.ReadByte(), n = r.ReadByte();
+                int escala = tipo == 0x2A ? r.ReadByte() : 7, n = r.ReadByte();
                 if (n == 0) return null;
                 byte[] v = r.ReadBytes(n);
                 long hora = 0;
