@@ -17,8 +17,7 @@ namespace ControleCampeonato.DAO
             // scope.
             ModeloDataContext modelo = new ModeloDataContext();
 
-            // The identity Select adds nothing to the query; the whole table is loaded.
-            return modelo.Campeonatos.Select(c => c).ToList<Campeonato>();
+            return modelo.Campeonatos.ToList();
         }
 
         public Campeonato Selecionar(int id)
